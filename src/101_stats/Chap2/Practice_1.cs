@@ -1,0 +1,10 @@
+namespace Practice2_1
+{
+    class Practice
+    {
+        static void Main()
+        {
+            
+        }
+    }
+}

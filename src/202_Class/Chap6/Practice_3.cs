@@ -1,0 +1,13 @@
+namespace Practice6_3
+{
+    public static class Sample
+    {
+        private static int code;
+        public static string Name;
+
+        static Sample()
+        {
+            Name = "my name";
+        }
+    }
+}

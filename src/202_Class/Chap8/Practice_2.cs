@@ -1,0 +1,17 @@
+using System;
+
+namespace Practice8_2
+{
+    interface IAnimal
+    {
+        void Cry()
+        {
+            Console.WriteLine("none");
+        }
+    }
+
+    class Animal
+    {
+
+    }
+}
