@@ -1,3 +1,5 @@
+using System;
+
 namespace Practice6_2
 {
     class TestClass
@@ -13,6 +15,7 @@ namespace Practice6_2
             int input = 3;
             int output;
             obj.TestFunc(ref input, out output);
+            Console.WriteLine("{0},{1}", input, output);
         }
 
     }    

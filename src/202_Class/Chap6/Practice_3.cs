@@ -1,3 +1,5 @@
+using System;
+
 namespace Practice6_3
 {
     public static class Sample
@@ -8,6 +10,14 @@ namespace Practice6_3
         static Sample()
         {
             Name = "my name";
+        }
+    }
+
+    class Practice
+    {
+        static void Main()
+        {
+            Console.WriteLine(Sample.Name);
         }
     }
 }

@@ -17,4 +17,15 @@ namespace Practice8_1
             Console.WriteLine("bow-wow");
         }
     }
+
+    class Practice
+    {
+        static void Main()
+        {
+            Animal animal = new Animal();
+            animal.Cry();
+            animal = new Dog();
+            animal.Cry();
+        }
+    }
 }

@@ -10,8 +10,17 @@ namespace Practice8_2
         }
     }
 
-    class Animal
+    class Animal : IAnimal
     {
 
+    }
+
+    class Practice
+    {
+        static void Main()
+        {
+            IAnimal animal = new Animal();
+            animal.Cry();
+        }
     }
 }
