@@ -14,8 +14,7 @@ namespace Practice12_2
         {            
             try
             {  
-                var task = Awaiting("http://www.yahoo.co.jp/");
-                task.Wait();
+                Awaiting("http://www.yahoo.co.jp/").Wait();
                 
             }
             catch(Exception ex)
